@@ -24,7 +24,7 @@ public class utilMy : MonoBehaviour {
 
         // This is the size in 160-DPI units. For example, 1920 px at 480 DPI standardises to 320,
         // giving 1920 / 2 = 960, which counts as a phone.
-        float sithDimension = largerDimension / (standardisedDPI / 160);
+        float dpDimension = largerDimension / (standardisedDPI / 160);
 
         bool isPhone = false;
 
@@ -32,32 +32,32 @@ public class utilMy : MonoBehaviour {
         // false.
         if (standardisedDPI == 120)
         {
-            if (sithDimension <= 432)
+            if (dpDimension <= 432)
             {
                 isPhone = true;
             }
         }
         else if (standardisedDPI == 160)
         {
-            if (sithDimension <= 480)
+            if (dpDimension <= 480)
             {
                 isPhone = true;
             }
-            if (sithDimension <= 800)
+            if (dpDimension <= 800)
             {
                 isPhone = true;
             }
         }
         else if (standardisedDPI == 240)
         {
-            if (sithDimension <= 1024)
+            if (dpDimension <= 1024)
             {
                 isPhone = true;
             }
         }
         else if (standardisedDPI == 320)
         {
-            if (sithDimension <= 960)
+            if (dpDimension <= 960)
             {
                 isPhone = true;
             }
