@@ -24,8 +24,8 @@ public class TweenX : MonoBehaviour {
 		// This goes to three times the last target, which MoveObject overwrites.
 		LeanTween.moveX (this.gameObject, 3*moveToX, time).setEase(LeanTweenType.easeInOutExpo).setDelay(delay);
 	}
-	public void MoveObject(GameObject _gameObj, float _moveToX, float _time) {
-		moveToX = Screen.width * _moveToX;
+	public void MoveObject(GameObject _gameObj, float _multiplier, float _time) {
+		moveToX = Screen.width * _multiplier;
 		LeanTween.moveX (_gameObj, moveToX, _time).setEase(LeanTweenType.easeInOutExpo).setDelay(delay);
 	}
 }
