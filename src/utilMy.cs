@@ -66,7 +66,7 @@ public class utilMy : MonoBehaviour {
         return isPhone;
     }
     /// <summary>
-    /// This will take a DPI, and compare it with a list of 4 approppirate DPI's
+    /// This will take a DPI, and compare it with a list of 4 appropriate DPI's
     /// and return the one of those closest to it
     /// </summary>
     /// <param name="unstandardisedDPI">The current screen DPI we are trying to normalise</param>
